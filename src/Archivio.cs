@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.IO;
+using System.Net;
 
 namespace NewEra2026LottoLibrary {
     /// <summary>
@@ -98,7 +99,20 @@ namespace NewEra2026LottoLibrary {
             
         }
 
+        /// <summary>
+        /// Reads the draws file published at url (http:// or file://, in the layout Carica reads),
+        /// writes it as this archive's file and loads it. The text is read before anything is
+        /// written, so an address that cannot be read leaves the archive and its file as they were.
+        /// </summary>
         public void Aggiorna(string url) {
+            try {
+                string testo;
+                using (WebClient client = new WebClient())
+                    testo = client.DownloadString(url);
+                File.WriteAllText(_archivioNomeFile, testo);
+                Carica();
+            } catch (Exception e) {
+            }
         }
 
 

@@ -76,5 +76,25 @@ namespace NewEra2026LottoLibrary.Tests {
                 Thread.CurrentThread.CurrentCulture = cultura;
             }
         }
+
+        [Fact]
+        public void AggiornaPrendeLeEstrazioniPubblicate() {
+            Archivio archivio = new Archivio(Dati.ScriviArchivio(Dati.Riga("2026-01-08", 1), Dati.Riga("2026-01-10", 2)));
+            archivio.Carica();
+            string pubblicato = Dati.ScriviArchivio(Dati.Riga("2026-01-08", 1), Dati.Riga("2026-01-10", 2), Dati.Riga("2026-01-13", 3));
+            archivio.Aggiorna(new Uri(pubblicato).AbsoluteUri);
+            Assert.Equal(3, archivio.NumeroEstrazioni);
+            Assert.Equal(new DateTime(2026, 1, 13), archivio.OttieniEstrazioneDiIndice(3).DataEstrazione);
+            Assert.Equal(File.ReadAllText(pubblicato), File.ReadAllText(archivio.Filename));
+        }
+
+        [Fact]
+        public void AggiornaDaUnIndirizzoIlleggibileLasciaLArchivio() {
+            Archivio archivio = Dati.Carica();
+            string prima = File.ReadAllText(archivio.Filename);
+            archivio.Aggiorna(new Uri(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt")).AbsoluteUri);
+            Assert.Equal(4, archivio.NumeroEstrazioni);
+            Assert.Equal(prima, File.ReadAllText(archivio.Filename));
+        }
     }
 }
