@@ -64,6 +64,7 @@ namespace NewEra2026LottoLibrary.UserControls
             // A null draw leaves the previous display unchanged.
             if (estrazione != null)
             {
+                _estrazione = estrazione;
 
                 dateTimePickerData.Value = estrazione.DataEstrazione;
                 foreach (Statiche.Ruota ruota in Enum.GetValues(typeof(Statiche.Ruota)))
