@@ -85,7 +85,7 @@ namespace NewEra2026LottoLibrary.UserControls
             dataGridView1.Columns[3].Width = 33;
             dataGridView1.Columns[4].Width = 33;
             dataGridView1.Columns[5].Width = 33;
-            dataGridView1.RowTemplate.Height = 15;
+            dataGridView1.RowTemplate.Height = 18;
 
         }
         void AggiornaEstrazione()
