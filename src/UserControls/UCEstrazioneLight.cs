@@ -60,8 +60,8 @@ namespace NewEra2026LottoLibrary.UserControls
             get { return _estrazione; }
             set 
             { 
+                if (value == null) return;
                 _estrazione = value;
-                if (_estrazione == null) return;
                 // Needs Archivio set first. AggiornaEstrazione runs again because ValueChanged
                 // does not fire when the index is unchanged.
                 numericUpDownIndiceEstrazione.Value = _estrazione.IndiceAssoluto;
