@@ -77,10 +77,11 @@ namespace NewEra2026LottoLibrary.Tests {
         [Fact]
         public void FormArchivioLightAnnullaConEsciEConEscape() {
             Archivio archivio = Dati.Carica();
-            using (FormArchivioLight form = new FormArchivioLight(archivio, null)) {
+            using (FormArchivioLight form = new FormArchivioLight(archivio, archivio.OttieniEstrazioneDiIndice(2))) {
                 form.Show();
                 Trova<Button>(form, "buttonCancel").PerformClick();
                 Assert.Equal(DialogResult.Cancel, form.DialogResult);
+                Assert.Same(archivio.OttieniEstrazioneDiIndice(2), form.EstrazioneSelezionata);
             }
             using (FormTastiera form = new FormTastiera(archivio)) {
                 form.Show();

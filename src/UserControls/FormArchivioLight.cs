@@ -21,9 +21,10 @@ namespace NewEra2026LottoLibrary.UserControls
             // Archivio must be set before Estrazione, because the index handler reads the archive.
             ucEstrazioneLight1.Archivio = _archivio;
             ucEstrazioneLight1.Estrazione = estrazioneSelezionata;
-            // From here until Seleziona, EstrazioneSelezionata holds the newest draw, and that is
-            // what a caller reads after Esci.
-            _estrazioneSelezionata = _archivio.OttieniEstrazioneDiIndice(_archivio.NumeroEstrazioni);
+            // Opened with no draw, the grid shows the newest, and that is what a caller reads after
+            // Esci; otherwise the caller's draw stays until Seleziona.
+            if (_estrazioneSelezionata == null)
+                _estrazioneSelezionata = _archivio.OttieniEstrazioneDiIndice(_archivio.NumeroEstrazioni);
         }
 
         private void FormArchivio_Load(object sender, EventArgs e)
