@@ -36,8 +36,9 @@ namespace NewEra2026LottoLibrary {
         /// loaded up to that point.
         /// </summary>
         public void Carica() {
+            StreamReader sr = null;
             try {
-                StreamReader sr= new StreamReader(_archivioNomeFile);
+                sr= new StreamReader(_archivioNomeFile);
                 string line = sr.ReadLine();
                 // Convert.ToInt16 limits the count to 32767, and a null first line gives zero
                 // draws.
@@ -77,42 +78,55 @@ namespace NewEra2026LottoLibrary {
                     lastData.UltimaDelMese = true;
             } catch (Exception e) { 
             } finally {
-
+                if (sr != null)
+                    sr.Close();
             }
         }
         /// <summary>
         /// Writes the count first, matching what Carica reads. Each draw is written in dictionary
-        /// enumeration order.
+        /// enumeration order. The lines go to a file beside the archive's, which replaces it only
+        /// once complete, so a failed write leaves the archive's file as it was and reaches the
+        /// caller.
         /// </summary>
         public void Salva() {
+            StreamWriter sw = null;
             try {
-                StreamWriter sw = new StreamWriter(_archivioNomeFile);
+                sw = new StreamWriter(_archivioNomeFile + ".tmp");
                 sw.WriteLine( _estrazioni.Count.ToString());
                 foreach (DateTime dt in _estrazioni.Keys) {
                     EstrazioneData ed = _estrazioni[dt];
                     ed.Salva(sw);
                 }
                 sw.Close();
-            } catch (Exception e) { 
+                SostituisciFile(_archivioNomeFile + ".tmp");
             } finally { 
+                if (sw != null)
+                    sw.Close();
             }
             
+        }
+
+        void SostituisciFile(string nuovo) {
+            if (File.Exists(_archivioNomeFile))
+                File.Replace(nuovo, _archivioNomeFile, null);
+            else
+                File.Move(nuovo, _archivioNomeFile);
         }
 
         /// <summary>
         /// Reads the draws file published at url (http:// or file://, in the layout Carica reads),
         /// writes it as this archive's file and loads it. The text is read before anything is
-        /// written, so an address that cannot be read leaves the archive and its file as they were.
+        /// written, and it replaces the archive's file as Salva does, so an address that cannot be
+        /// read, or a failed write, leaves the archive and its file as they were and reaches the
+        /// caller.
         /// </summary>
         public void Aggiorna(string url) {
-            try {
-                string testo;
-                using (WebClient client = new WebClient())
-                    testo = client.DownloadString(url);
-                File.WriteAllText(_archivioNomeFile, testo);
-                Carica();
-            } catch (Exception e) {
-            }
+            string testo;
+            using (WebClient client = new WebClient())
+                testo = client.DownloadString(url);
+            File.WriteAllText(_archivioNomeFile + ".tmp", testo);
+            SostituisciFile(_archivioNomeFile + ".tmp");
+            Carica();
         }
 
 

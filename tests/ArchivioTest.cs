@@ -2,6 +2,7 @@ using System;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Threading;
 using Xunit;
 
@@ -72,6 +73,9 @@ namespace NewEra2026LottoLibrary.Tests {
                 EstrazioneData ultima = riletto.OttieniEstrazioneDiIndice(4);
                 Assert.Equal(new DateTime(2026, 2, 5), ultima.DataEstrazione);
                 Assert.Equal("81;82;83;84;85;", ultima.OttieniEstrazioneRuota(Statiche.Ruota.Nazionale).Estratti.Key);
+                // A folder where the file should be cannot be written, and Salva says so.
+                Archivio cartella = new Archivio(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName);
+                Assert.ThrowsAny<IOException>(() => cartella.Salva());
             } finally {
                 Thread.CurrentThread.CurrentCulture = cultura;
             }
@@ -92,7 +96,7 @@ namespace NewEra2026LottoLibrary.Tests {
         public void AggiornaDaUnIndirizzoIlleggibileLasciaLArchivio() {
             Archivio archivio = Dati.Carica();
             string prima = File.ReadAllText(archivio.Filename);
-            archivio.Aggiorna(new Uri(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt")).AbsoluteUri);
+            Assert.Throws<WebException>(() => archivio.Aggiorna(new Uri(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt")).AbsoluteUri));
             Assert.Equal(4, archivio.NumeroEstrazioni);
             Assert.Equal(prima, File.ReadAllText(archivio.Filename));
         }
