@@ -151,15 +151,16 @@ namespace NewEra2026LottoLibrary {
         /// confirmed with OK.
         /// </summary>
         public static EstrazioneData SelezionaEstrazione (Point location, string title, Archivio archivio, EstrazioneData estrazione) {
-            FormArchivioLight formArchivioLight = new FormArchivioLight(archivio, estrazione);
-            formArchivioLight.StartPosition = FormStartPosition.Manual;
-            formArchivioLight.Left = location.X;
-            formArchivioLight.Top = location.Y;
-            formArchivioLight.Text = title;
-            if (formArchivioLight.ShowDialog() == DialogResult.OK)
-                return formArchivioLight.EstrazioneSelezionata;
-            else
-                return null;
+            using (FormArchivioLight formArchivioLight = new FormArchivioLight(archivio, estrazione)) {
+                formArchivioLight.StartPosition = FormStartPosition.Manual;
+                formArchivioLight.Left = location.X;
+                formArchivioLight.Top = location.Y;
+                formArchivioLight.Text = title;
+                if (formArchivioLight.ShowDialog() == DialogResult.OK)
+                    return formArchivioLight.EstrazioneSelezionata;
+                else
+                    return null;
+            }
         }
 
         /// <summary>

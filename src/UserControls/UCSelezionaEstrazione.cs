@@ -55,6 +55,7 @@ namespace NewEra2026LottoLibrary.UserControls
                 _estrazioneSelezionata = lFormArchivioLight.EstrazioneSelezionata;
                 UpdateForm();
             }
+            lFormArchivioLight.Dispose();
         }
         private void UpdateForm()
         {
