@@ -91,14 +91,14 @@ namespace NewEra2026LottoLibrary {
         public void Salva() {
             StreamWriter sw = null;
             try {
-                sw = new StreamWriter(_archivioNomeFile + ".tmp");
+                sw = new StreamWriter(NomeFileTemporaneo);
                 sw.WriteLine( _estrazioni.Count.ToString());
                 foreach (DateTime dt in _estrazioni.Keys) {
                     EstrazioneData ed = _estrazioni[dt];
                     ed.Salva(sw);
                 }
                 sw.Close();
-                SostituisciFile(_archivioNomeFile + ".tmp");
+                SostituisciFile();
             } finally { 
                 if (sw != null)
                     sw.Close();
@@ -106,11 +106,20 @@ namespace NewEra2026LottoLibrary {
             
         }
 
-        void SostituisciFile(string nuovo) {
+        /// <summary>
+        /// Where Salva and Aggiorna write before SostituisciFile puts the file in the archive's place.
+        /// </summary>
+        string NomeFileTemporaneo {
+            get {
+                return _archivioNomeFile + ".tmp";
+            }
+        }
+
+        void SostituisciFile() {
             if (File.Exists(_archivioNomeFile))
-                File.Replace(nuovo, _archivioNomeFile, null);
+                File.Replace(NomeFileTemporaneo, _archivioNomeFile, null);
             else
-                File.Move(nuovo, _archivioNomeFile);
+                File.Move(NomeFileTemporaneo, _archivioNomeFile);
         }
 
         /// <summary>
@@ -124,8 +133,8 @@ namespace NewEra2026LottoLibrary {
             string testo;
             using (WebClient client = new WebClient())
                 testo = client.DownloadString(url);
-            File.WriteAllText(_archivioNomeFile + ".tmp", testo);
-            SostituisciFile(_archivioNomeFile + ".tmp");
+            File.WriteAllText(NomeFileTemporaneo, testo);
+            SostituisciFile();
             Carica();
         }
 
