@@ -76,7 +76,7 @@ namespace NewEra2026LottoLibrary {
                 // as month end.
                 if (lastData.DataEstrazione.Day >= 25)
                     lastData.UltimaDelMese = true;
-            } catch (Exception e) { 
+            } catch (Exception) { 
             } finally {
                 if (sr != null)
                     sr.Close();

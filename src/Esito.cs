@@ -17,9 +17,7 @@ namespace NewEra2026LottoLibrary {
         /// </summary>
         public string Descrizione {
             get {
-                string ret = "";
-                ret += Statiche.OttieniDescrizioneTipoGiocata(_sortita.TipoGiocata, _sortita.Giocati)+ " ";
-                return ret;
+                return Statiche.OttieniDescrizioneTipoGiocata(_sortita.TipoGiocata, _sortita.Giocati)+ " ";
             }
         }
 

@@ -96,8 +96,8 @@ namespace NewEra2026LottoLibrary {
         public void Salva(StreamWriter sw) {
             string line = _data.ToShortDateString() + ";";
             foreach (Statiche.Ruota ruota in Enum.GetValues(typeof(Statiche.Ruota))) {
-                 Numeri estratti= new Numeri();
-                EstrazioneRuota estRuota = null;
+                Numeri estratti;
+                EstrazioneRuota estRuota;
                 _estrazioniRuota.TryGetValue(ruota, out estRuota);
                 // A missing wheel writes just its code with no numbers, which the constructor
                 // cannot read back.

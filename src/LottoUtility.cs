@@ -58,8 +58,7 @@ namespace NewEra2026LottoLibrary {
         /// Plain absolute difference with no wrap. For example, (3,88) gives 85.
         /// </summary>
         public static int DifferenzaNovanta (int num1, int num2) {
-             int ret = Math.Abs(num1 - num2);
-            return ret;
+            return Math.Abs(num1 - num2);
         }
 
         /// <summary>
@@ -180,9 +179,7 @@ namespace NewEra2026LottoLibrary {
         }
 
         static public int GetDistanza(int numero1, int numero2) {
-            int ret = 0;
-            ret = Math.Abs(numero1 - numero2);
-            return ret;
+            return Math.Abs(numero1 - numero2);
         }
 
         /// <summary>

@@ -26,13 +26,12 @@ namespace NewEra2026LottoLibrary
         /// </summary>
         public TipoEsito TipoEsito {
             get {
-                // Losing is the fallback, and it is also what an empty list of bets returns.
-                TipoEsito sRtn = TipoEsito.Perdente;
                 // Any winning bet makes the whole forecast winning even if other bets are still
                 // pending, so this loop must run before the in-play check.
                 foreach (var item in _items) if (item.TipoEsito == TipoEsito.Vincente) return TipoEsito.Vincente;
                foreach (var item in _items) if (item.TipoEsito == TipoEsito.InGioco) return TipoEsito.InGioco;
-                return sRtn;
+                // Losing is the fallback, and it is also what an empty list of bets returns.
+                return TipoEsito.Perdente;
             }
         }
     }

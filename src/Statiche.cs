@@ -168,7 +168,6 @@ namespace NewEra2026LottoLibrary {
         /// and unknown values give 0, which makes GetCombinazioni return nothing.
         /// </summary>
         public static int OttieniNumeriDaTipoGiocata(Statiche.TipoGiocata tipoGiocata) {
-            int ret = 0;
             switch (tipoGiocata) {
                 case Statiche.TipoGiocata.Ambata:
                     return 1;

@@ -23,7 +23,7 @@ namespace NewEra2026LottoLibrary {
                     int indiceRicerca = singolaPrevisione.indiceEstrazioneIniziale + r - 1;
                     if (indiceRicerca > archivio.NumeroEstrazioni)
                         break;
-                    EstrazioneData estraz = archivio.OttieniEstrazioneDiIndice(singolaPrevisione.indiceEstrazioneIniziale + r - 1);
+                    EstrazioneData estraz = archivio.OttieniEstrazioneDiIndice(indiceRicerca);
                     if (estraz != null) {
                         foreach (Statiche.Ruota ruota in singolaPrevisione.Ruote) {
                             foreach (Numeri nesito in combinazioneNumeri) {
