@@ -153,10 +153,9 @@ namespace NewEra2026LottoLibrary {
                     ret = numero - 5;
 
             } else {
-                // Called unita, but it holds the tens digit. For example, 27: 27+5=32 goes past
-                // 29, so the result is 22.
-                int unita= numero / 10;
-                if (numero+5 <= (unita*10 +9))
+                // For example, 27: 27+5=32 goes past 29, so the result is 22.
+                int decina= numero / 10;
+                if (numero+5 <= (decina*10 +9))
                     ret = numero + 5;
                 else
                     ret = numero - 5;

@@ -6,7 +6,7 @@ namespace NewEra2026LottoLibrary {
     public class Sortita {
         private EstrazioneData _estrazioneData;
         private EstrazioneRuota _estrazioneRuota;
-        private Statiche.TipoGiocata _tipoPrevisione;
+        private Statiche.TipoGiocata _tipoGiocata;
         private Numeri _estratti;
         private int _colpi;
         private Numeri _giocati;
@@ -31,10 +31,10 @@ namespace NewEra2026LottoLibrary {
 
         public Statiche.TipoGiocata TipoGiocata {
             get {
-                return _tipoPrevisione;
+                return _tipoGiocata;
             }
             set {
-                _tipoPrevisione = value;
+                _tipoGiocata = value;
             }
         }
 

@@ -79,7 +79,7 @@ namespace NewEra2026LottoLibrary.UserControls
             this.Name = "FormArchivioLight";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Titolo";
-            this.Load += new System.EventHandler(this.FormArchivio_Load);
+            this.Load += new System.EventHandler(this.FormArchivioLight_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FormArchivioLight_KeyDown);
             this.ResumeLayout(false);
 

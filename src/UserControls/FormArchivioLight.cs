@@ -27,7 +27,7 @@ namespace NewEra2026LottoLibrary.UserControls
                 _estrazioneSelezionata = _archivio.OttieniEstrazioneDiIndice(_archivio.NumeroEstrazioni);
         }
 
-        private void FormArchivio_Load(object sender, EventArgs e)
+        private void FormArchivioLight_Load(object sender, EventArgs e)
         {
         }
         
